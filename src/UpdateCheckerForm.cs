@@ -24,9 +24,7 @@ namespace Shared.NET.WinForms.UpdateCheckerForm
         }
         public void SetVersionText(string version)
         {
-            // Appends to the designer text "New Version Available: ", so call it once per form; a
-            // second call repeats the version.
-            this.NewVersionL.Text += version;
+            this.NewVersionL.Text = "New Version Available: " + version;
         }
         public void SetChangeLogText(string text)
         {
